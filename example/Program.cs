@@ -140,8 +140,8 @@ namespace example
             bool serviceResult = true;
             Show("PerformTask_Start", context.PerformTask_Start(controlId, eventName, eventDetails, out targetUrl, ref items));
             Show("PerformTask_After_Context", context.PerformTask_After_Context(controlId, eventName, eventDetails, out targetUrl, ref items, ref hostContext, ref session, ref message, ref launcher, ref broker));
-            Show("ExecuteService_Start", context.ExecuteService_Start(ref serviceName));
             Show("PerformTask_Before_ExecuteService", context.PerformTask_Before_ExecuteService(controlId, eventName, eventDetails, out targetUrl, ref items, ref hostContext, ref session, ref message, ref launcher, ref broker));
+            Show("ExecuteService_Start", context.ExecuteService_Start(ref serviceName));
             Show("ExecuteService_End", context.ExecuteService_End(ref serviceName));
             Show("PerformTask_After_ExecuteService", context.PerformTask_After_ExecuteService(controlId, eventName, eventDetails, out targetUrl, ref items, ref hostContext, ref session, ref message, ref launcher, ref broker, ref serviceResult));
             Show("PerformTask_End", context.PerformTask_End(controlId, eventName, eventDetails, out targetUrl, ref items, ref hostContext, ref session, ref message, ref launcher, ref broker, ref serviceResult));
