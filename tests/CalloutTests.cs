@@ -153,8 +153,8 @@ namespace buyervwbuyer_.Tests
             {
                 context.PerformTask_Start("btnSearch", "click", "", out url, ref items),
                 context.PerformTask_After_Context("btnSearch", "click", "", out url, ref items, ref hostContext, ref session, ref message, ref launcher, ref broker),
-                context.ExecuteService_Start(ref service),
                 context.PerformTask_Before_ExecuteService("btnSearch", "click", "", out url, ref items, ref hostContext, ref session, ref message, ref launcher, ref broker),
+                context.ExecuteService_Start(ref service),
                 context.ExecuteService_End(ref service),
                 context.PerformTask_After_ExecuteService("btnSearch", "click", "", out url, ref items, ref hostContext, ref session, ref message, ref launcher, ref broker, ref serviceResult),
                 context.PerformTask_End("btnSearch", "click", "", out url, ref items, ref hostContext, ref session, ref message, ref launcher, ref broker, ref serviceResult),
